@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Autodesk.AutoCAD.ApplicationServices;
@@ -45,6 +46,34 @@ namespace CADnormHatch.Tests
             return sent;
         }
 
+        /// <summary>Brings the page holding this control to the front, as a click on its tab does.</summary>
+        protected static void Turn(Control page)
+        {
+            ((TabControl)page.Parent.Parent).SelectedTab = (TabPage)page.Parent;
+        }
+
+        /// <summary>Brings the page to the front and returns its controls.</summary>
+        protected static (ListView Patterns, ComboBox Angle, ComboBox Scale, Button Point) Page(int page)
+        {
+            var controls = new[]
+            {
+                (Arch.listViewArch, Arch.cboAngleArch, Arch.cboScaleArch, Arch.pointButtonArch),
+                (Elec.listViewElec, Elec.cboAngleElec, Elec.cboScaleElec, Elec.pointButtonElec),
+                (Zone.listViewZone, Zone.cboAngleZone, Zone.cboScaleZone, Zone.pointButtonZone)
+            }[page];
+            Turn(controls.Item1.Parent.Parent);
+            return controls;
+        }
+
+        /// <summary>Picks the pattern, then clicks the button and returns what was sent.</summary>
+        protected string Hatch(ListView patterns, int index, Button button)
+        {
+            Turn(patterns.Parent.Parent);
+            patterns.Items[index].Selected = true;
+            button.PerformClick();
+            return Sent();
+        }
+
         protected static T Find<T>(Control page, string name) where T : Control
         {
             return (T)page.Controls.Find(name, true)[0];
@@ -57,16 +86,24 @@ namespace CADnormHatch.Tests
                 .Invoke(control, new object[] { EventArgs.Empty });
         }
 
+        /// <summary>Types into a box: as in Windows, the text typed clears the item selected.</summary>
+        protected static void TypeInto(ComboBox box, string text)
+        {
+            box.SelectedIndex = -1;
+            box.Text = text;
+        }
+
         protected static void Commit(ComboBox layers, string layer)
         {
             layers.SelectedItem = layer;
             Raise(layers, "OnSelectionChangeCommitted");
         }
 
-        protected LayerTable Layers()
+        protected LayerTableRecord Layer(string name)
         {
             using (Transaction tr = Drawing.Database.TransactionManager.StartTransaction())
-                return (LayerTable)tr.GetObject(Drawing.Database.LayerTableId, OpenMode.ForRead);
+                return ((LayerTable)tr.GetObject(Drawing.Database.LayerTableId, OpenMode.ForRead)).Cast<ObjectId>()
+                    .Select(id => (LayerTableRecord)tr.GetObject(id, OpenMode.ForWrite)).First(layer => layer.Name == name);
         }
 
         /// <summary>Clicks the button and closes the message box it shows, returning its text.</summary>
