@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Autodesk.AutoCAD.ApplicationServices;
 using Autodesk.AutoCAD.DatabaseServices;
@@ -60,7 +61,7 @@ namespace CyriMex
         /// </summary>
         public static int GetModelSpaceUnit()
         {
-            int unit = System.Array.IndexOf(Units, Application.DocumentManager.MdiActiveDocument.Database.Insunits);
+            int unit = Array.IndexOf(Units, Application.DocumentManager.MdiActiveDocument.Database.Insunits);
             return unit < 0 ? 1 : unit;
         }
 

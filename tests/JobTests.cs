@@ -63,9 +63,12 @@ namespace CADnormHatch.Tests
             Turn(Elec);
             Find<RadioButton>(Elec, "optChemins").PerformClick();
             Commit(Zone.cboLayerZone, "MURS");
-            Layer("MURS").Erase();
             using (Transaction tr = Drawing.Database.TransactionManager.StartTransaction())
-                ((LayerTable)tr.GetObject(Drawing.Database.LayerTableId, OpenMode.ForWrite)).Add(new LayerTableRecord { Name = "TOIT" });
+            {
+                var layers = (LayerTable)tr.GetObject(Drawing.Database.LayerTableId, OpenMode.ForWrite);
+                layers.Cast<ObjectId>().Select(id => (LayerTableRecord)tr.GetObject(id, OpenMode.ForWrite)).First(layer => layer.Name == "MURS").Erase();
+                layers.Add(new LayerTableRecord { Name = "TOIT" });
+            }
 
             Raise(Arch, "OnMouseEnter");
             Assert.Equal(new object[] { "0", "DALLE", "TOIT", "HACHURES_PORTEURS" }, Arch.cboLayerArch.Items.Cast<object>());

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Autodesk.AutoCAD.ApplicationServices;
@@ -97,13 +96,6 @@ namespace CADnormHatch.Tests
         {
             layers.SelectedItem = layer;
             Raise(layers, "OnSelectionChangeCommitted");
-        }
-
-        protected LayerTableRecord Layer(string name)
-        {
-            using (Transaction tr = Drawing.Database.TransactionManager.StartTransaction())
-                return ((LayerTable)tr.GetObject(Drawing.Database.LayerTableId, OpenMode.ForRead)).Cast<ObjectId>()
-                    .Select(id => (LayerTableRecord)tr.GetObject(id, OpenMode.ForWrite)).First(layer => layer.Name == name);
         }
 
         /// <summary>Clicks the button and closes the message box it shows, returning its text.</summary>

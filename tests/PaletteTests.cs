@@ -1,8 +1,10 @@
 using System.Linq;
 using System.Windows.Forms;
+using Autodesk.AutoCAD.ApplicationServices;
 using Autodesk.AutoCAD.DatabaseServices;
 using CyriMex;
 using Xunit;
+using AcApp = Autodesk.AutoCAD.ApplicationServices.Core.Application;
 
 namespace CADnormHatch.Tests
 {
@@ -11,8 +13,7 @@ namespace CADnormHatch.Tests
         [Fact]
         public void CnhatchIsRefusedByTheLicenceAndShowsNothing()
         {
-            Drawing = new Autodesk.AutoCAD.ApplicationServices.Document("MURS");
-            Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument = Drawing;
+            AcApp.DocumentManager.MdiActiveDocument = Drawing = new Document("MURS");
 
             new HatchPalette().CADnormH();
 
@@ -32,8 +33,9 @@ namespace CADnormHatch.Tests
             var lists = new[] { Arch.listViewArch, Elec.listViewElec, Zone.listViewZone };
             Assert.Equal(new[] { 25, 3, 3 }, lists.Select(list => list.Items.Count));
             Assert.Equal(new[] { 25, 3, 3 }, lists.Select(list => list.SmallImageList.Images.Count));
-            Assert.Equal(new object[] { "0", "MURS" }, Zone.cboLayerZone.Items.Cast<object>());
-            Assert.Equal(2, Arch.cboUnit.SelectedIndex);
+            foreach (ComboBox layers in new[] { Arch.cboLayerArch, Elec.cboLayerElec, Zone.cboLayerZone })
+                Assert.Equal(new object[] { "0", "MURS" }, layers.Items.Cast<object>());
+            Assert.Equal(new[] { 2, 2, 2 }, new[] { Arch.cboUnit, Elec.cboUnit, Zone.cboUnit }.Select(unit => unit.SelectedIndex));
 
             var first = HatchPalette.ps;
             new HatchPalette().Show();
