@@ -17,7 +17,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
     {
         Undefined = 0,
         Inches = 1,
-        Feet = 2,
         Millimeters = 4,
         Centimeters = 5,
         Meters = 6
