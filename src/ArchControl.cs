@@ -324,8 +324,8 @@ public class ArchControl : UserControl
 
     private void cboUnit_DropDown(object sender, EventArgs e)
     {
-        // KeepFocus is set only while the palette set is docked, both when a list opens and when
-        // it closes.
+        // While the palette set is docked, KeepFocus is set when a list opens and cleared when it
+        // closes.
         if (HatchPalette.ps.Dock != Autodesk.AutoCAD.Windows.DockSides.None)
             HatchPalette.ps.KeepFocus = true;
     }
@@ -333,7 +333,7 @@ public class ArchControl : UserControl
     private void cboUnit_DropDownClosed(object sender, EventArgs e)
     {
         if (HatchPalette.ps.Dock != Autodesk.AutoCAD.Windows.DockSides.None)
-            HatchPalette.ps.KeepFocus = true;
+            HatchPalette.ps.KeepFocus = false;
     }
 
     private void cboAngleArch_DropDown(object sender, EventArgs e)
@@ -345,7 +345,7 @@ public class ArchControl : UserControl
     private void cboAngleArch_DropDownClosed(object sender, EventArgs e)
     {
         if (HatchPalette.ps.Dock != Autodesk.AutoCAD.Windows.DockSides.None)
-            HatchPalette.ps.KeepFocus = true;
+            HatchPalette.ps.KeepFocus = false;
     }
 
     private void cboScaleArch_DropDown(object sender, EventArgs e)
@@ -357,7 +357,7 @@ public class ArchControl : UserControl
     private void cboScaleArch_DropDownClosed(object sender, EventArgs e)
     {
         if (HatchPalette.ps.Dock != Autodesk.AutoCAD.Windows.DockSides.None)
-            HatchPalette.ps.KeepFocus = true;
+            HatchPalette.ps.KeepFocus = false;
     }
 
     /// <summary>

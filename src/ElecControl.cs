@@ -238,8 +238,8 @@ namespace CyriMex
 
         private void cboUnit_DropDown(object sender, EventArgs e)
         {
-            // Focus is kept in the palette set only while it is docked, so that opening or closing
-            // the list does not hand focus away.
+            // Focus is kept in the docked palette set while the list is open, so that opening the
+            // list does not hand focus away; closing it hands focus back.
             if (HatchPalette.ps.Dock != Autodesk.AutoCAD.Windows.DockSides.None)
                 HatchPalette.ps.KeepFocus = true;
         }
@@ -247,7 +247,7 @@ namespace CyriMex
         private void cboUnit_DropDownClosed(object sender, EventArgs e)
         {
             if (HatchPalette.ps.Dock != Autodesk.AutoCAD.Windows.DockSides.None)
-                HatchPalette.ps.KeepFocus = true;
+                HatchPalette.ps.KeepFocus = false;
         }
 
         private void cboAngleElec_DropDown(object sender, EventArgs e)
@@ -259,7 +259,7 @@ namespace CyriMex
         private void cboAngleElec_DropDownClosed(object sender, EventArgs e)
         {
             if (HatchPalette.ps.Dock != Autodesk.AutoCAD.Windows.DockSides.None)
-                HatchPalette.ps.KeepFocus = true;
+                HatchPalette.ps.KeepFocus = false;
         }
 
         private void cboScaleElec_DropDown(object sender, EventArgs e)
@@ -271,7 +271,7 @@ namespace CyriMex
         private void cboScaleElec_DropDownClosed(object sender, EventArgs e)
         {
             if (HatchPalette.ps.Dock != Autodesk.AutoCAD.Windows.DockSides.None)
-                HatchPalette.ps.KeepFocus = true;
+                HatchPalette.ps.KeepFocus = false;
         }
 
         /// <summary>

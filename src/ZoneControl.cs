@@ -156,8 +156,8 @@ namespace CyriMex
                 HatchPalette.elecCtrl.cboUnit.SelectedIndex = i;
         }
         /// <summary>
-        /// Focus is held only while the palette set is docked. A floating palette set is left as
-        /// is. The same rule applies to the angle and scale drop-downs.
+        /// Focus is held only while the palette set is docked and the list is open. A floating
+        /// palette set is left as is. The same rule applies to the angle and scale drop-downs.
         /// </summary>
         private void cboUnit_DropDown(object sender, EventArgs e)
         {
@@ -167,9 +167,9 @@ namespace CyriMex
         }
         private void cboUnit_DropDownClosed(object sender, EventArgs e)
         {
-            //kepp focus
+            //release focus
             if (HatchPalette.ps.Dock != DockSides.None)
-                HatchPalette.ps.KeepFocus = true;
+                HatchPalette.ps.KeepFocus = false;
         }
         // *****
         // A N G L E
@@ -182,9 +182,9 @@ namespace CyriMex
         }
         private void cboAngleZone_DropDownClosed(object sender, EventArgs e)
         {
-            //kepp focus
+            //release focus
             if (HatchPalette.ps.Dock != DockSides.None)
-                HatchPalette.ps.KeepFocus = true;
+                HatchPalette.ps.KeepFocus = false;
         }
 
         // * * * * * scale combo box * * * * *
@@ -196,9 +196,9 @@ namespace CyriMex
         }
         private void cboScaleZone_DropDownClosed(object sender, EventArgs e)
         {
-            //kepp focus
+            //release focus
             if (HatchPalette.ps.Dock != DockSides.None)
-                HatchPalette.ps.KeepFocus = true;
+                HatchPalette.ps.KeepFocus = false;
         }
 
         // ***************************** 

@@ -2,6 +2,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Autodesk.AutoCAD.ApplicationServices;
 using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.Windows;
 using CyriMex;
 using Xunit;
 using AcApp = Autodesk.AutoCAD.ApplicationServices.Core.Application;
@@ -40,6 +41,16 @@ namespace CADnormHatch.Tests
             var first = HatchPalette.ps;
             new HatchPalette().Show();
             Assert.Same(first, HatchPalette.ps);
+
+            // Docked, the palette set keeps focus only while one of its lists is open.
+            HatchPalette.ps.Dock = DockSides.Left;
+            foreach (ComboBox box in new[] { Arch.cboUnit, Arch.cboAngleArch, Arch.cboScaleArch, Elec.cboUnit, Elec.cboAngleElec, Elec.cboScaleElec, Zone.cboUnit, Zone.cboAngleZone, Zone.cboScaleZone })
+            {
+                Raise(box, "OnDropDown");
+                Assert.True(HatchPalette.ps.KeepFocus);
+                Raise(box, "OnDropDownClosed");
+                Assert.False(HatchPalette.ps.KeepFocus);
+            }
         }
     }
 }
