@@ -366,40 +366,23 @@ public class ArchControl : UserControl
     /// </summary>
     private void MakeHatch(int mode)
     {
+        double angle, scale;
         try
         {
-            double angle = Autodesk.AutoCAD.Runtime.Converter.StringToAngle(cboAngleArch.Text);
+            angle = Autodesk.AutoCAD.Runtime.Converter.StringToAngle(cboAngleArch.Text);
 
             try
             {
-                double scale = Autodesk.AutoCAD.Runtime.Converter.StringToDistance(cboScaleArch.Text);
-
-                // The scale is adjusted for the unit index; centimetre (index 1) is left
-                // unchanged. For example, "2.0" becomes 20 in millimetres (index 0) and 0.02 in
-                // metres (index 2).
-                switch (cboUnit.SelectedIndex)
-                {
-                    case 0:
-                        scale *= 10;
-                        break;
-
-                    case 2:
-                        scale *= 0.01;
-                        break;
-                }
-
-                // The list position is used directly as the index into Utils.ArchPat, so the item
-                // order in the list must match that table.
-                HatchPalette.GoHatching(mode, Utils.ArchPat[listViewArch.SelectedIndices[0]], m_layer, angle,
-                    scale);
+                scale = Autodesk.AutoCAD.Runtime.Converter.StringToDistance(cboScaleArch.Text);
             }
             catch
             {
                 MessageBox.Show("L'échelle doit être un nombre valide");
-                // Any exception in this block resets the scale to "1.0" (index 2) and gives the
-                // box focus for correction.
+                // A scale that does not parse resets to "1.0" (index 2) and gives the box focus
+                // for correction.
                 cboScaleArch.SelectedIndex = 2;
                 cboScaleArch.Focus();
+                return;
             }
         }
         catch
@@ -408,7 +391,27 @@ public class ArchControl : UserControl
             // The angle resets to "0.0" (index 0).
             cboAngleArch.SelectedIndex = 0;
             cboAngleArch.Focus();
+            return;
         }
+
+        // The scale is adjusted for the unit index; centimetre (index 1) is left
+        // unchanged. For example, "2.0" becomes 20 in millimetres (index 0) and 0.02 in
+        // metres (index 2).
+        switch (cboUnit.SelectedIndex)
+        {
+            case 0:
+                scale *= 10;
+                break;
+
+            case 2:
+                scale *= 0.01;
+                break;
+        }
+
+        // The list position is used directly as the index into Utils.ArchPat, so the item
+        // order in the list must match that table.
+        HatchPalette.GoHatching(mode, Utils.ArchPat[listViewArch.SelectedIndices[0]], m_layer, angle,
+            scale);
     }
 
     /// <summary>Clean up any resources being used.</summary>

@@ -281,34 +281,20 @@ namespace CyriMex
         /// </summary>
         private void MakeHatch(int mode)
         {
+            double ang, scale;
             try
             {
-                double ang = Converter.StringToAngle(cboAngleElec.Text);
+                ang = Converter.StringToAngle(cboAngleElec.Text);
                 try
                 {
-                    double scale = Converter.StringToDistance(cboScaleElec.Text);
-                    switch (cboUnit.SelectedIndex)
-                    {
-                        case 0:
-                            scale *= 10;
-                            break;
-                        case 2:
-                            scale *= 0.01;
-                            break;
-                        default:
-                            break;
-                    }
-                    // Scale presets are taken as centimetre values and adjusted to the drawing
-                    // unit: "2.0" becomes 20 in millimetres, stays 2.0 in centimetres and becomes
-                    // 0.02 in metres. The cases follow the item order of cboUnit (Millimètre,
-                    // Centimètre, Mètre).
-                    HatchPalette.GoHatching(mode, Utils.ElecPat[listViewElec.SelectedIndices[0]], m_layer, ang, scale);
+                    scale = Converter.StringToDistance(cboScaleElec.Text);
                 }
                 catch
                 {
                     MessageBox.Show("L'échelle doit être un nombre valide");
                     cboScaleElec.SelectedIndex = 2;
                     cboScaleElec.Focus();
+                    return;
                 }
             }
             catch
@@ -316,7 +302,24 @@ namespace CyriMex
                 MessageBox.Show("L'angle doit être un nombre valide");
                 cboAngleElec.SelectedIndex = 0;
                 cboAngleElec.Focus();
+                return;
             }
+            switch (cboUnit.SelectedIndex)
+            {
+                case 0:
+                    scale *= 10;
+                    break;
+                case 2:
+                    scale *= 0.01;
+                    break;
+                default:
+                    break;
+            }
+            // Scale presets are taken as centimetre values and adjusted to the drawing
+            // unit: "2.0" becomes 20 in millimetres, stays 2.0 in centimetres and becomes
+            // 0.02 in metres. The cases follow the item order of cboUnit (Millimètre,
+            // Centimètre, Mètre).
+            HatchPalette.GoHatching(mode, Utils.ElecPat[listViewElec.SelectedIndices[0]], m_layer, ang, scale);
         }
 
         #region Handle Control's Original Dispose method

@@ -221,27 +221,10 @@ namespace CyriMex
                 cboAngleZone.Focus();
                 return;
             }
-            // Any exception from GoHatching also lands in this catch and shows the scale message,
-            // with the scale reset to "1.0".
+            // A scale that does not parse shows the scale message, with the scale reset to "1.0".
             try
             {
                 scale = Converter.StringToDistance(cboScaleZone.Text);      //conv string into double            
-                // The factor assumes the listed scales are for centimetres and the unit items stay
-                // in the order mm, cm, m. Centimetre (index 1) leaves the scale unchanged. For
-                // example, 15.0 becomes 150 in mm and 0.15 in m.
-                switch (cboUnit.SelectedIndex)
-                {
-                    case 0:                     //if current unit mm 
-                        scale *= 10.0;
-                        break;
-
-                    case 2:                     // if current unit m                        
-                        scale *= 0.01;
-                        break;
-                }
-                //Set hatch properties and do hatching based on the selected mode
-                HatchPalette.GoHatching(mode, Utils.ZonePat[listViewZone.SelectedIndices[0]], 
-                                        m_layer, angle, scale);     
             }
             catch
             {
@@ -250,6 +233,22 @@ namespace CyriMex
                 cboScaleZone.Focus();
                 return;
             }              
+            // The factor assumes the listed scales are for centimetres and the unit items stay
+            // in the order mm, cm, m. Centimetre (index 1) leaves the scale unchanged. For
+            // example, 15.0 becomes 150 in mm and 0.15 in m.
+            switch (cboUnit.SelectedIndex)
+            {
+                case 0:                     //if current unit mm 
+                    scale *= 10.0;
+                    break;
+
+                case 2:                     // if current unit m                        
+                    scale *= 0.01;
+                    break;
+            }
+            //Set hatch properties and do hatching based on the selected mode
+            HatchPalette.GoHatching(mode, Utils.ZonePat[listViewZone.SelectedIndices[0]], 
+                                    m_layer, angle, scale);     
         }
 
     }

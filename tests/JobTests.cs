@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using Autodesk.AutoCAD.DatabaseServices;
@@ -127,6 +128,12 @@ namespace CADnormHatch.Tests
             Assert.Equal("L'échelle doit être un nombre valide", ClickAndCloseMessage(button));
             Assert.Equal("1.0", scale.Text);
             Assert.Equal("", Sent());
+
+            // A hatch that fails with valid input brings its own error, not the scale message.
+            TypeInto(scale, "2.0");
+            AcApp.DocumentManager.MdiActiveDocument = null;
+            Assert.Throws<NullReferenceException>(() => ClickAndCloseMessage(button));
+            Assert.Equal("2.0", scale.Text);
         }
     }
 }
