@@ -20,7 +20,7 @@ namespace CyriMex
 {
     public class HatchPalette
     {
-        #region YCLASSMEMBERS
+        #region CLASS MEMBERS
         internal static AutoHidePaletteSet ps = null;
         internal static ArchControl archCtrl;
         internal static ElecControl elecCtrl;
@@ -62,7 +62,7 @@ namespace CyriMex
         }
         #endregion
 
-        #region YPRIVATEYMETHODS
+        #region PRIVATE METHODS
         /// Indique si la licence est valide 
         private Boolean IsActivated()
         {
@@ -104,7 +104,7 @@ namespace CyriMex
         #endregion
 
 
-        #region YEXTERNALCOMMANDS
+        #region EXTERNAL COMMANDS
         /// Méthode d'activation de la palette 
         [CommandMethod("CNHATCH")]
         public void CADnormH()
